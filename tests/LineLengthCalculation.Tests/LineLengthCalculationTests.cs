@@ -23,15 +23,7 @@ namespace LineLengthCalculation.Tests
         public void Grundeinstellungen()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            ApplicationSettingsBase einstellungen = Einstellungen();
-            einstellungen.Reset();
-
-            // Mono: nach Reset() schreibt Save() noch nicht gelesene Werte leer, deshalb alle einmal lesen
-            foreach (SettingsProperty eigenschaft in einstellungen.Properties)
-            {
-                Assert.IsNotNull(einstellungen[eigenschaft.Name]);
-            } // foreach
-
+            Einstellungen().Reset();
             Variable.BLOCK = true;
             Variable.DMG_MORI = false;
         } // Grundeinstellungen
@@ -92,6 +84,8 @@ namespace LineLengthCalculation.Tests
             Klicken("funktionsaufbauPictureBox");
             fenster.Dispose();
 
+            // Neuer Programmstart: die Einstellungen werden aus der gespeicherten Datei gelesen
+            Settings().GetField("defaultInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Activator.CreateInstance(Settings(), true));
             Starten();
 
             Assert.AreEqual("PVSX 400/24-40", Element<ComboBox>("geraeteComboBox").Text);
@@ -240,8 +234,12 @@ namespace LineLengthCalculation.Tests
 
         private static ApplicationSettingsBase Einstellungen()
         {
-            Type settings = typeof(lineLengthCalculation).Assembly.GetType("LineLengthCalculation.Properties.Settings");
-            return (ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null, null);
+            return (ApplicationSettingsBase)Settings().GetProperty("Default").GetValue(null, null);
         } // Einstellungen
+
+        private static Type Settings()
+        {
+            return typeof(lineLengthCalculation).Assembly.GetType("LineLengthCalculation.Properties.Settings");
+        } // Settings
     } // LineLengthCalculationTests class
 }
