@@ -115,7 +115,7 @@ namespace LineLengthCalculation
         private static readonly double[] lsSchalterBemessungsstrom = { 2, 3, 4, 6, 10, 2, 4, 6, 10, 2, 4, 6 };
         private static readonly double[] lsSchalterAusloesefaktor = { 6, 6, 6, 6, 6, 12, 12, 12, 12, 0, 0, 0 };
 
-        // Querschnitte in mm² von AWG 22 ... AWG 7
+        // Querschnitte in mm² der AWG-Liste der leitungsquerschnittComboBox (AWG 22, 20, 18, 17, 15, 13, 11, 9, 7)
         private static readonly double[] awgLeitungsquerschnitt = { 0.326, 0.518, 0.823, 1.04, 1.65, 2.63, 4.17, 6.63, 10.5 };
 
         // Leitungslängentabellen [LS-Schalter, Leitungsquerschnitt]
