@@ -41,7 +41,7 @@ namespace LineLengthCalculation
             this.grundeinstellungGroupBox = new System.Windows.Forms.GroupBox();
             this.informationslogoLeitungsquerschnittPictureBox = new System.Windows.Forms.PictureBox();
             this.informationslogoLs_SchalterPictureBox = new System.Windows.Forms.PictureBox();
-            this.inforamtionsLogoGeraetePictureBox = new System.Windows.Forms.PictureBox();
+            this.informationslogoGeraetePictureBox = new System.Windows.Forms.PictureBox();
             this.awgRadioButton = new System.Windows.Forms.RadioButton();
             this.leitungsquerschnittLabel = new System.Windows.Forms.Label();
             this.ls_SchalterLabel = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace LineLengthCalculation
             this.grundeinstellungGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoLeitungsquerschnittPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoLs_SchalterPictureBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.inforamtionsLogoGeraetePictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.informationslogoGeraetePictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoR_KurzschlussErweiterteEinstellungenPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoAusloesestromErweiterteEinstellungenPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoR_AnschlussErweiterteEinstellungenPictureBox)).BeginInit();
@@ -228,7 +228,7 @@ namespace LineLengthCalculation
             // 
             this.grundeinstellungGroupBox.Controls.Add(this.informationslogoLeitungsquerschnittPictureBox);
             this.grundeinstellungGroupBox.Controls.Add(this.informationslogoLs_SchalterPictureBox);
-            this.grundeinstellungGroupBox.Controls.Add(this.inforamtionsLogoGeraetePictureBox);
+            this.grundeinstellungGroupBox.Controls.Add(this.informationslogoGeraetePictureBox);
             this.grundeinstellungGroupBox.Controls.Add(this.awgRadioButton);
             this.grundeinstellungGroupBox.Controls.Add(this.leitungsquerschnittLabel);
             this.grundeinstellungGroupBox.Controls.Add(this.ls_SchalterLabel);
@@ -273,19 +273,19 @@ namespace LineLengthCalculation
             this.informationslogoLs_SchalterPictureBox.MouseHover += new System.EventHandler(this.informationslogoLs_SchalterPictureBox_MouseHover);
             this.informationslogoLs_SchalterPictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationslogoLs_SchalterPictureBox_MouseMove);
             // 
-            // inforamtionsLogoGeraetePictureBox
+            // informationslogoGeraetePictureBox
             // 
-            this.inforamtionsLogoGeraetePictureBox.ErrorImage = null;
-            this.inforamtionsLogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
-            this.inforamtionsLogoGeraetePictureBox.InitialImage = null;
-            this.inforamtionsLogoGeraetePictureBox.Location = new System.Drawing.Point(295, 34);
-            this.inforamtionsLogoGeraetePictureBox.Name = "inforamtionsLogoGeraetePictureBox";
-            this.inforamtionsLogoGeraetePictureBox.Size = new System.Drawing.Size(21, 21);
-            this.inforamtionsLogoGeraetePictureBox.TabIndex = 8;
-            this.inforamtionsLogoGeraetePictureBox.TabStop = false;
-            this.inforamtionsLogoGeraetePictureBox.MouseLeave += new System.EventHandler(this.inforamtionsLogoGeraetePictureBox_MouseLeave);
-            this.inforamtionsLogoGeraetePictureBox.MouseHover += new System.EventHandler(this.inforamtionsLogoGeraetePictureBox_MouseHover);
-            this.inforamtionsLogoGeraetePictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.inforamtionsLogoGeraetePictureBox_MouseMove);
+            this.informationslogoGeraetePictureBox.ErrorImage = null;
+            this.informationslogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
+            this.informationslogoGeraetePictureBox.InitialImage = null;
+            this.informationslogoGeraetePictureBox.Location = new System.Drawing.Point(295, 34);
+            this.informationslogoGeraetePictureBox.Name = "informationslogoGeraetePictureBox";
+            this.informationslogoGeraetePictureBox.Size = new System.Drawing.Size(21, 21);
+            this.informationslogoGeraetePictureBox.TabIndex = 8;
+            this.informationslogoGeraetePictureBox.TabStop = false;
+            this.informationslogoGeraetePictureBox.MouseLeave += new System.EventHandler(this.informationslogoGeraetePictureBox_MouseLeave);
+            this.informationslogoGeraetePictureBox.MouseHover += new System.EventHandler(this.informationslogoGeraetePictureBox_MouseHover);
+            this.informationslogoGeraetePictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationslogoGeraetePictureBox_MouseMove);
             // 
             // awgRadioButton
             // 
@@ -792,7 +792,7 @@ namespace LineLengthCalculation
             this.grundeinstellungGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoLeitungsquerschnittPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoLs_SchalterPictureBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.inforamtionsLogoGeraetePictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.informationslogoGeraetePictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoR_KurzschlussErweiterteEinstellungenPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoAusloesestromErweiterteEinstellungenPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.informationslogoR_AnschlussErweiterteEinstellungenPictureBox)).EndInit();
@@ -823,7 +823,7 @@ namespace LineLengthCalculation
         private System.Windows.Forms.ComboBox geraeteComboBox;
         private System.Windows.Forms.PictureBox informationslogoLeitungsquerschnittPictureBox;
         private System.Windows.Forms.PictureBox informationslogoLs_SchalterPictureBox;
-        private System.Windows.Forms.PictureBox inforamtionsLogoGeraetePictureBox;
+        private System.Windows.Forms.PictureBox informationslogoGeraetePictureBox;
         private System.Windows.Forms.Label geraetErweiterteEinstellungenLabel;
         private System.Windows.Forms.Label ls_SchalterErweiterteEinstellungenLabel;
         private System.Windows.Forms.Label sonstigesErweiterteEinstellungenLabel;

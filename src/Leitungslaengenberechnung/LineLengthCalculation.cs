@@ -1570,22 +1570,22 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void inforamtionsLogoGeraetePictureBox_MouseLeave(object sender, EventArgs e)
+        private void informationslogoGeraetePictureBox_MouseLeave(object sender, EventArgs e)
         {
             // wenn mit der Maus verlassen wird zeige es als deaktiviert an
-            inforamtionsLogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
-        } // inforamtionsLogoGeraetePictureBox_MouseLeave
+            informationslogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
+        } // informationslogoGeraetePictureBox_MouseLeave
 
         /// <summary>
         /// Wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void inforamtionsLogoGeraetePictureBox_MouseMove(object sender, MouseEventArgs e)
+        private void informationslogoGeraetePictureBox_MouseMove(object sender, MouseEventArgs e)
         {
             // wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
-            inforamtionsLogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Informationslogo_Aktiv;
-        } // inforamtionsLogoGeraetePictureBox_MouseMove
+            informationslogoGeraetePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Informationslogo_Aktiv;
+        } // informationslogoGeraetePictureBox_MouseMove
 
         /// <summary>
         /// Wenn die Maus das Objekt verlässt, zeige es als deaktiviert an
@@ -1768,11 +1768,11 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void inforamtionsLogoGeraetePictureBox_MouseHover(object sender, EventArgs e)
+        private void informationslogoGeraetePictureBox_MouseHover(object sender, EventArgs e)
         {
             // Tooltip bereitstellen
-            geraeteGrundeinstellungToolTip.SetToolTip(inforamtionsLogoGeraetePictureBox, Variable.geraeteGrundeinstellungToolTipText);
-        } // inforamtionsLogoGeraetePictureBox_MouseHover
+            geraeteGrundeinstellungToolTip.SetToolTip(informationslogoGeraetePictureBox, Variable.geraeteGrundeinstellungToolTipText);
+        } // informationslogoGeraetePictureBox_MouseHover
 
         /// <summary>
         /// Tooltip anzeigen

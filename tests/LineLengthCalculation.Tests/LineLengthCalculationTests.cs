@@ -67,7 +67,7 @@ namespace LineLengthCalculation.Tests
             Assert.AreEqual(titel, Element<Label>("Ueberschriftlabel").Text);
             Assert.AreEqual(netzteil, Element<Label>("netzteilLabel").Text);
 
-            PictureBox infoLogo = Element<PictureBox>("inforamtionsLogoGeraetePictureBox");
+            PictureBox infoLogo = Element<PictureBox>("informationslogoGeraetePictureBox");
             Ereignis(infoLogo, "OnMouseHover", EventArgs.Empty);
             StringAssert.StartsWith(tooltip, Element<ToolTip>("geraeteGrundeinstellungToolTip").GetToolTip(infoLogo));
         } // Sprache_SetztTexteUndTooltips
