@@ -418,7 +418,7 @@ namespace LineLengthCalculation
             this.r_KurzschlussErweiterteEinstellungenTextBox.TabIndex = 21;
             this.r_KurzschlussErweiterteEinstellungenTextBox.Text = "Ω";
             this.r_KurzschlussErweiterteEinstellungenTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.r_KurzschlussErweiterteEinstellungenTextBox.Click += new System.EventHandler(this.r_KurzschlussErweiterteEInstellungenTextBox_Click);
+            this.r_KurzschlussErweiterteEinstellungenTextBox.Click += new System.EventHandler(this.r_KurzschlussErweiterteEinstellungenTextBox_Click);
             this.r_KurzschlussErweiterteEinstellungenTextBox.TextChanged += new System.EventHandler(this.r_KurzschlussErweiterteEinstellungenTextBox_TextChanged);
             // 
             // ausloesestromErweiterteEinstellungenTextBox
@@ -474,9 +474,9 @@ namespace LineLengthCalculation
             this.informationslogoRiErweiterteEinstellungenPictureBox.Size = new System.Drawing.Size(21, 21);
             this.informationslogoRiErweiterteEinstellungenPictureBox.TabIndex = 16;
             this.informationslogoRiErweiterteEinstellungenPictureBox.TabStop = false;
-            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseLeave += new System.EventHandler(this.informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseLeave);
-            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseHover += new System.EventHandler(this.informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseHover);
-            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseMove);
+            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseLeave += new System.EventHandler(this.informationslogoRiErweiterteEinstellungenPictureBox_MouseLeave);
+            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseHover += new System.EventHandler(this.informationslogoRiErweiterteEinstellungenPictureBox_MouseHover);
+            this.informationslogoRiErweiterteEinstellungenPictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationslogoRiErweiterteEinstellungenPictureBox_MouseMove);
             // 
             // informationslogoTop_BoostErweiterteEinstellungenPictureBox
             // 
@@ -687,9 +687,9 @@ namespace LineLengthCalculation
             this.informationslogoMaximaleLeitungslaengePictureBox.Size = new System.Drawing.Size(21, 21);
             this.informationslogoMaximaleLeitungslaengePictureBox.TabIndex = 24;
             this.informationslogoMaximaleLeitungslaengePictureBox.TabStop = false;
-            this.informationslogoMaximaleLeitungslaengePictureBox.MouseLeave += new System.EventHandler(this.informationMaximaleLeitungslaengePictureBox_MouseLeave);
-            this.informationslogoMaximaleLeitungslaengePictureBox.MouseHover += new System.EventHandler(this.informationMaximaleLeitungslaengePictureBox_MouseHover);
-            this.informationslogoMaximaleLeitungslaengePictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationMaximaleLeitungslaengePictureBox_MouseMove);
+            this.informationslogoMaximaleLeitungslaengePictureBox.MouseLeave += new System.EventHandler(this.informationslogoMaximaleLeitungslaengePictureBox_MouseLeave);
+            this.informationslogoMaximaleLeitungslaengePictureBox.MouseHover += new System.EventHandler(this.informationslogoMaximaleLeitungslaengePictureBox_MouseHover);
+            this.informationslogoMaximaleLeitungslaengePictureBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.informationslogoMaximaleLeitungslaengePictureBox_MouseMove);
             // 
             // versionLabel
             // 

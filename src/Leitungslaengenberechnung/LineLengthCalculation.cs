@@ -65,10 +65,10 @@ namespace LineLengthCalculation
         /// <summary>
         /// Beim Klicken in die Textbox <r_KurzschlussErweiterteEinstellungenTextBox> wird die Markierung nicht gesetzt
         /// </summary>
-        private void r_KurzschlussErweiterteEInstellungenTextBox_Click(object sender, EventArgs e)
+        private void r_KurzschlussErweiterteEinstellungenTextBox_Click(object sender, EventArgs e)
         {
             // Markierung nicht setzen
-        } // r_KurzschlussErweiterteEInstellungenTextBox_Click
+        } // r_KurzschlussErweiterteEinstellungenTextBox_Click
 
         /// <summary>
         /// Überprüft, ob ein String eine Nummer ist
@@ -1658,22 +1658,22 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseLeave(object sender, EventArgs e)
+        private void informationslogoRiErweiterteEinstellungenPictureBox_MouseLeave(object sender, EventArgs e)
         {
             // wenn mit der Maus verlassen wird zeige es als deaktiviert an
             informationslogoRiErweiterteEinstellungenPictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
-        } // informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseLeave
+        } // informationslogoRiErweiterteEinstellungenPictureBox_MouseLeave
 
         /// <summary>
         /// Wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseMove(object sender, MouseEventArgs e)
+        private void informationslogoRiErweiterteEinstellungenPictureBox_MouseMove(object sender, MouseEventArgs e)
         {
             // wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
             informationslogoRiErweiterteEinstellungenPictureBox.Image = global::LineLengthCalculation.Properties.Resources.Informationslogo_Aktiv;
-        } // informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseMove
+        } // informationslogoRiErweiterteEinstellungenPictureBox_MouseMove
 
         /// <summary>
         /// Wenn die Maus das Objekt verlässt, zeige es als deaktiviert an
@@ -1746,22 +1746,22 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationMaximaleLeitungslaengePictureBox_MouseLeave(object sender, EventArgs e)
+        private void informationslogoMaximaleLeitungslaengePictureBox_MouseLeave(object sender, EventArgs e)
         {
             // wenn mit der Maus verlassen wird zeige es als deaktiviert an
             informationslogoMaximaleLeitungslaengePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Infomationslogo;
-        } // informationMaximaleLeitungslaengePictureBox_MouseLeave
+        } // informationslogoMaximaleLeitungslaengePictureBox_MouseLeave
 
         /// <summary>
         /// Wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationMaximaleLeitungslaengePictureBox_MouseMove(object sender, MouseEventArgs e)
+        private void informationslogoMaximaleLeitungslaengePictureBox_MouseMove(object sender, MouseEventArgs e)
         {
             // wenn die Maus auf ein Objekt geht, zeige es als aktiviert an
             informationslogoMaximaleLeitungslaengePictureBox.Image = global::LineLengthCalculation.Properties.Resources.Informationslogo_Aktiv;
-        } // informationMaximaleLeitungslaengePictureBox_MouseMove
+        } // informationslogoMaximaleLeitungslaengePictureBox_MouseMove
 
         /// <summary>
         /// Wenn die Maus auf ein Objekt geht, zeige Text
@@ -1810,11 +1810,11 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseHover(object sender, EventArgs e)
+        private void informationslogoRiErweiterteEinstellungenPictureBox_MouseHover(object sender, EventArgs e)
         {
             // Tooltip bereitstellen
             geraeteGrundeinstellungToolTip.SetToolTip(informationslogoRiErweiterteEinstellungenPictureBox, Variable.riErweiterteEinstellungToolTipText);
-        } // informationslogoLs_SchalterErweiterteEinstellungenPictureBox_MouseHover
+        } // informationslogoRiErweiterteEinstellungenPictureBox_MouseHover
 
         /// <summary>
         /// Wenn die Maus auf ein Objekt geht, zeige Text
@@ -1854,11 +1854,11 @@ namespace LineLengthCalculation
         /// </summary>
         /// <param name="sender">Objekt, das das Ereignis auslöst</param>
         /// <param name="e">Parametern</param>
-        private void informationMaximaleLeitungslaengePictureBox_MouseHover(object sender, EventArgs e)
+        private void informationslogoMaximaleLeitungslaengePictureBox_MouseHover(object sender, EventArgs e)
         {
             // Tooltip bereitstellen
             geraeteGrundeinstellungToolTip.SetToolTip(informationslogoMaximaleLeitungslaengePictureBox, Variable.informationMaximaleLeitungslaengeToolTipText);
-        } // informationMaximaleLeitungslaengePictureBox_MouseHover
+        } // informationslogoMaximaleLeitungslaengePictureBox_MouseHover
 
         /// <summary>
         /// Leitungswiderstand und Leitungslänge berechenen
