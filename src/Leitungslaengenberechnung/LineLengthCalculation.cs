@@ -736,7 +736,7 @@ namespace LineLengthCalculation
 
             // Gespeicherte Sprache für LineLengthCalculation einstellen
             spracheComboBox.SelectedIndex = spracheComboBox.FindStringExact
-                                           (Properties.Settings.Default["spracheComboBox"].ToString());
+                                           (Properties.Settings.Default.spracheComboBox);
 
             Variable.fuenfzigProzentLast = Properties.Settings.Default.fuenfzigProzentLast_An_Aus;
 
@@ -772,7 +772,7 @@ namespace LineLengthCalculation
             Variable.intGeraet = geraeteComboBox.SelectedIndex;
 
             // LS-Schalter mit zu setzenden LS-Schalter überschreiben
-            ls_SchalterComboBox.SelectedIndex = ls_SchalterComboBox.FindStringExact(Properties.Settings.Default["ls_SchalterComboBox"].ToString());
+            ls_SchalterComboBox.SelectedIndex = ls_SchalterComboBox.FindStringExact(Properties.Settings.Default.ls_SchalterComboBox);
 
             // Index des LS_Schalters hinter die Variable speichern - für Zugriff in allen Funktionen
             Variable.intLs_Schalter = ls_SchalterComboBox.SelectedIndex;
@@ -856,7 +856,7 @@ namespace LineLengthCalculation
             Properties.Settings.Default.Save();
 
             // Die Sprache der zuletzt gewählten Sprache wird gesetzt - für Zugriff in allen Funktionen
-            Variable.intSprache = spracheComboBox.FindStringExact(Properties.Settings.Default["spracheComboBox"].ToString());
+            Variable.intSprache = spracheComboBox.FindStringExact(Properties.Settings.Default.spracheComboBox);
 
             // Sprache für LineLengthCalculation einstellen
             SpracheinstellungLineLengthCalculation(Variable.intSprache);
@@ -1004,7 +1004,7 @@ namespace LineLengthCalculation
                 if (isNummeric(strtop_Boost))
                 {
                     // Leerer Wert wird auf 0 gesetzt
-                    if ((strtop_Boost == null) || (strtop_Boost.ToString().Trim() == ""))
+                    if ((strtop_Boost == null) || (strtop_Boost.Trim() == ""))
                     {
                         // Der Wert wird auf 0 gesetzt
                         strtop_Boost = strTop_BoostDefault;
@@ -1336,7 +1336,7 @@ namespace LineLengthCalculation
                 if (isNummeric(stri_Ausloesestrom))
                 {
                     // Leerer Wert wird auf 0 gesetzt
-                    if ((stri_Ausloesestrom == null) || (stri_Ausloesestrom.ToString().Trim() == ""))
+                    if ((stri_Ausloesestrom == null) || (stri_Ausloesestrom.Trim() == ""))
                     {
                         stri_Ausloesestrom = stri_AusloesestromDefault;
                     } // if
