@@ -78,10 +78,10 @@ namespace LineLengthCalculation
         public bool isNummeric(string Value)
         {
             // Regex um festzustellen, ob der String eine Nummer ist
-            Regex intiger = new Regex("^[0-9]*$");
+            Regex nurZiffern = new Regex("^[0-9]*$");
 
             // Ist der String eine Nummer?
-            return intiger.IsMatch(Value);    
+            return nurZiffern.IsMatch(Value);    
         } // isNummeric
 
         /// <summary>
@@ -1198,7 +1198,7 @@ namespace LineLengthCalculation
             string strPruefen = "Ω";
             string strRAnschlussDefault = "0,0001";
             int intRAnschlussLaengeMax = 10;
-            decimal decR1AnschlussMax = 999.00m;
+            decimal decRAnschlussMax = 999.00m;
 
             int intKommaPosition = 0;
             bool kommaVorhanden = false;
@@ -1272,7 +1272,7 @@ namespace LineLengthCalculation
                             } // if
 
                             // Wenn der Wert größer ist als das Maximum, dann wird er auf Default gesetzt
-                            if (Convert.ToDecimal(strRAnschluss) > decR1AnschlussMax)
+                            if (Convert.ToDecimal(strRAnschluss) > decRAnschlussMax)
                             {
                                 // Die Variable wird neu mit Default belegt
                                 strRAnschluss = strRAnschlussDefault;
@@ -1392,7 +1392,7 @@ namespace LineLengthCalculation
             string strPruefen = "Ω";
             string strRKurzschlussDefault = "0,0001";
             int intRKurzschlussLaengeMax = 10;
-            decimal decR1KurzschlussMax = 999.00m;
+            decimal decRKurzschlussMax = 999.00m;
 
             int intKommaPosition = 0;
             bool kommaVorhanden = false;
@@ -1467,7 +1467,7 @@ namespace LineLengthCalculation
                             } // if
 
                             // Wenn der Wert größer ist als das Maximum, dann wird er auf Default gesetzt
-                            if (Convert.ToDecimal(strRKurzschluss) > decR1KurzschlussMax)
+                            if (Convert.ToDecimal(strRKurzschluss) > decRKurzschlussMax)
                             {
                                 // Die Variable wird neu mit Default belegt
                                 strRKurzschluss = strRKurzschlussDefault;
